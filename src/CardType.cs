@@ -1,0 +1,8 @@
+/// <summary>
+/// Permanent cards differ from one-shot spells.
+/// </summary>
+public enum CardType
+{
+    Permanent,
+    Spell
+}

@@ -1,0 +1,12 @@
+/// <summary>
+/// Kinds of effect a card can apply.
+/// </summary>
+public enum EffectType
+{
+    Damage,
+    Heal,
+    Flip,
+    Freez,
+    Armor,
+    IncreaseDevotion
+}
