@@ -27,7 +27,6 @@ public class SoundManager : MonoBehaviour
     {
         // Takes the first entry with a matching type, so duplicates after it are ignored; each
         // sound type should have exactly one entry.
-        AudioSource audioSource = this.sounds.Where(t => t.soundType == soundType).FirstOrDefault().audioSource;
-        audioSource.PlayDelayed(delay);
+        sounds.Where(t => t.soundType == soundType).FirstOrDefault().audioSource.PlayDelayed(delay);
     }
 }
